@@ -1,5 +1,4 @@
 using System;
-using ZxFlowChart;
 
 namespace ZxFlowChart.Example
 {
